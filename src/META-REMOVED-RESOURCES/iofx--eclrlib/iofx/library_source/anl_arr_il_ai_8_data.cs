@@ -1,0 +1,6 @@
+namespace ProConOS_eCLR
+{
+	public struct ANL_ARR_IL_AI_8_Data
+	{
+	}
+}
